@@ -13,7 +13,8 @@ namespace Example {
             Resources.Culture = new CultureInfo("fr-FR");
             Console.WriteLine("fr-FR: " + Resources.TELRILORControlsConfigEditor_ctrlConfigEditor_TabItem_Network);
 
-            Console.WriteLine("logo: {0} x {1}", Resources.logo.Width, Resources.logo.Height);
+            var logo = Resources.logo;
+            Console.WriteLine("logo: {0} x {1}", logo.Width, logo.Height);
         }
     }
 }
