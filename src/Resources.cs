@@ -1180,7 +1180,7 @@ namespace TELRILOR.R {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Port:.
+        ///   Looks up a localized string similar to Address:.
         /// </summary>
         public static string TELRILORDeviceManagement_ctrlAddEditDevice_lblDeviceConnectionAddress {
             get {

@@ -22,6 +22,7 @@ namespace Tests {
             Assert.Equal("Waiting for video...", Resources.TELRILORControlsVideoAudioReview_ctrlVideoAudioView_lblBuffering);
             Assert.Equal("Audio Channels: 2", string.Format(Resources.TELRILORDataHUBNexusHVR_AudioChannels_ToString, 2));
             Assert.Equal("Camera Status: OK", string.Format(Resources.TELRILORDataHUBNexusHVR_CameraStatus_ToString, "OK"));
+            Assert.Equal("Address:", Resources.TELRILORDeviceManagement_ctrlAddEditDevice_lblDeviceConnectionAddress);
         }
 
         [Fact]
