@@ -989,8 +989,7 @@ namespace TELRILOR.R {
         
         public static string MaxView_ExceptionMessageBox_btnContent_CopyExceptionToClipboard {
             get {
-                return ResourceManager.GetString("MaxView_ExceptionMessageBox_btnContent_CopyExceptionToClipboard" +
-                        "", resourceCulture);
+                return ResourceManager.GetString("MaxView_ExceptionMessageBox_btnContent_CopyExceptionToClipboard", resourceCulture);
             }
         }
         
